@@ -25,11 +25,12 @@ namespace fcmvwfacobj_.Example
             IMessage IMsg = ISManager.GetMessageObject();
             IScreenObjectLauncher IHandler = null;
             IDataBroker IDBroker = null;
+            Assembly oAssembly = Assembly.Load("fcmvwfacobj_");
             List<IIlboCallOut> oCallOuts = new List<IIlboCallOut>();
 
             foreach (string sCallOutName in sCallOutNames)
             {
-                IIlboCallOut oCallOut = (IIlboCallOut)Assembly.Load("fcmvwfacobj_").CreateInstance("fcmvwfacobj_." + sCallOutName);
+                IIlboCallOut oCallOut = (IIlboCallOut)oAssembly.CreateInstance("fcmvwfacobj_." + sCallOutName);
                 IILBO oIlbo = (IILBO)oCallOut;
                 IContext ISMContext = (IContext)oCallOut;
                 Dictionary<string, object> htContextItems = new Dictionary<string, object>();
