@@ -4,8 +4,6 @@ using System.Collections;
 using System.Web;
 using Ramco.VW.RT.Web.Core;
 using Ramco.VW.RT.Web.Controls;
-using Ramco.VW.RT.Web.Renderer;
-using Ramco.VW.RT.Web.SessionMgmt;
 using Plf.Ramco.WebCallout.Interface;
 using System.Xml;
 //<addusing>

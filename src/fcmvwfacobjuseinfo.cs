@@ -1,12 +1,6 @@
 using System;
-using System.Collections;
 using System.Collections.Generic;
 using System.Web;
-using System.Web.Security;
-using System.Web.SessionState;
-using System.Web.UI;
-using System.Web.UI.WebControls;
-using ramVWUtil = Ramco.VW.RT.Web.VWUtility.Utility;
 using Ramco.VW.RT.Web.Controls;
 using Ramco.VW.RT.Web.Core;
 using System.Xml;

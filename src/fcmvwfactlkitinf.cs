@@ -6,7 +6,6 @@ using System.Collections;
 using Ramco.VW.RT.Web.Controls;
 using Ramco.VW.RT.State;
 using System.Xml;
-using System.Web;
 
 namespace fcmvwfacobj_
 {
