@@ -413,8 +413,6 @@ namespace fcmvwfacobj_
                 
                 throw new Exception(ex.Message, ex);
             }            
-            
-            return ;
         }
 
         public void InitializeControls_End(ref Hashtable htContextItems)
@@ -430,8 +428,6 @@ namespace fcmvwfacobj_
                 
                 throw new Exception(ex.Message, ex);
             }            
-            
-            return ;
         }
 
         public void InitializeControls_ErrHdlr(ref Dictionary<string, object> htContextItems, ref Exception exx)
@@ -493,8 +489,6 @@ namespace fcmvwfacobj_
                 FillMessageObject("fcmvwfacobjmain : ResetControls()", "ILBO0002", ex.Message);                
                 throw new Exception(ex.Message, ex);
             }            
-            
-            return ;
         }
 
         public void ResetControls_ErrHdlr(ref Dictionary<string, object> htContextItems, ref Exception exx)
@@ -538,8 +532,6 @@ namespace fcmvwfacobj_
                 FillMessageObject("fcmvwfacobjmain : ResetControls()", "ILBO0002", ex.Message);                
                 throw new Exception(ex.Message, ex);
             }            
-            
-            return ;
         }
 
         public void ResetControls_ErrHdlr(ref Hashtable htContextItems, ref Exception exx)
@@ -631,8 +623,6 @@ namespace fcmvwfacobj_
                 FillMessageObject("fcmvwfacobjmain : AddViewInfo()", "ILBO0003", ex.Message);                
                 throw new Exception(ex.Message, ex);
             }            
-            
-            return ;
         }
 
         public void AddViewInfo_End(ref Hashtable htContextItems, ref ISessionManager ISManager, ref IContext ISMContext)
@@ -647,8 +637,6 @@ namespace fcmvwfacobj_
                 FillMessageObject("fcmvwfacobjmain : AddViewInfo()", "ILBO0003", ex.Message);                
                 throw new Exception(ex.Message, ex);
             }            
-            
-            return ;
         }
 
         public void AddViewInfo_ErrHdlr(ref Dictionary<string, object> htContextItems, ref ISessionManager ISManager, ref IContext ISMContext, ref Exception exx)
