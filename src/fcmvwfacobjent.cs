@@ -1816,11 +1816,9 @@ namespace fcmvwfacobj_
         {
             try
             {
-                ISessionManager isManager = null;
-                IMessage ErrMsg = null;
-                isManager = (ISessionManager)HttpContext.Current.Session["SessionManager"];
-                ErrMsg = isManager.GetMessageObject();
-                ErrMsg.AddMessage(sErrNumber, sErrMessage, sMethod, string.Empty, "5");
+                ISessionManager ISManager = (ISessionManager)HttpContext.Current.Session["SessionManager"];
+                IMessage IMsg = ISManager.GetMessageObject();
+                IMsg.AddMessage(sErrNumber, sErrMessage, sMethod, string.Empty, "5");
             }
             catch (Exception)
             {
