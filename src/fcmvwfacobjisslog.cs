@@ -2562,7 +2562,7 @@ namespace fcmvwfacobj_
         {
             try
             {
-                Ramco.VW.RT.Web.Core.ISessionManager objSessionMgr = (Ramco.VW.RT.Web.Core.ISessionManager)HttpContext.Current.Session["SessionManager"];
+                ISessionManager objSessionMgr = (ISessionManager)HttpContext.Current.Session["SessionManager"];
                 IMessage imsg = objSessionMgr.GetMessageObject();
                 imsg.AddMessage(sErrNumber, sErrMessage, sMethod, string.Empty, "5");
             }

@@ -8,7 +8,7 @@ using System.Collections.Generic;
 using System.Web;
 namespace fcmvwfacobj_
 {
-    public class fcmvwfacobjmain : Ramco.VW.RT.Web.Core.IILBO, Ramco.VW.RT.Web.Core.IContext, Plf.Ramco.WebCallout.Interface.IIlboCallOut
+    public class fcmvwfacobjmain : IILBO, IContext, Plf.Ramco.WebCallout.Interface.IIlboCallOut
     {       
         #region IContext Members
               
